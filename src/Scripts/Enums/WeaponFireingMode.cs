@@ -1,0 +1,10 @@
+using UnityEngine;
+
+namespace ZeroTypes.Enums
+{
+	public enum WeaponFireingMode
+	{
+		Semi,
+		Auto
+	}
+}
